@@ -1,0 +1,15 @@
+using Xamarin.Forms.Xaml;
+using Xamarin.Forms;
+
+namespace TheBigTemple_
+{
+	[Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+	public partial class History : ContentPage
+	{
+		public History ()
+		{
+			// Builds the page from History.xaml; without it the page stays empty.
+			InitializeComponent ();
+		}
+	}
+}
