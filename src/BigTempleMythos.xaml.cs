@@ -25,7 +25,7 @@ namespace TheBigTemple_
             mythos.Add("What is the speciality of these murals?");
             mythos.Add("What are the architecture details that could be lying deep inside the construction of the Big temple?");
             mythos.Add("What is the significance of Karuvurar in the Big Temple?");
-            mythos.Add("Is the shadow of the the Big temple never fall on the ground?");
+            mythos.Add("Is the shadow of the Big temple never fall on the ground?");
             mythos.Add("Where is the original Nandhi installed in the Big Temple?");
 
 			// Replaces the XAML {Binding} source; a List raises no change events, so later

@@ -30,7 +30,7 @@ namespace TheBigTemple_
 			if (Device.RuntimePlatform == Device.Android)
 				url        = $"geo:0,0?q={ (string.IsNullOrWhiteSpace(address) ? coords : address) }({addressName})";
 
-			if (Device.RuntimePlatform == Device.Windows)
+			if (Device.RuntimePlatform == Device.UWP)
 				url        = $"bingmaps:?cp={coords}&q={addressName}";
 
 			// The OS opens whichever maps app handles this URL scheme.
