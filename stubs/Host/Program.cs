@@ -15,13 +15,15 @@ namespace Host
         // What tapping element N does, at index N - 1; the text after N is handed on.
         static readonly List<Action<string>> Actions = new List<Action<string>>();
 
+        const string Help = "Type N to tap element N, N text to type into it, back to go back.";
+
         static void Main(string[] args)
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             PhonePlatform.Init(args.Length > 0 ? args[0] : Device.Android);
             var navigation = (NavigationPage)new App().MainPage;
             Show(navigation.CurrentPage);
-            Console.WriteLine("Type N to tap element N, N text to type into it, back to go back.");
+            Console.WriteLine(Help);
             string line;
             while ((line = Console.ReadLine()) != null)
             {
@@ -32,7 +34,7 @@ namespace Host
                 else if (int.TryParse(parts[0], out var number) && number >= 1 && number <= Actions.Count)
                     Actions[number - 1](parts.Length > 1 ? parts[1] : null);
                 else
-                    Console.WriteLine("Type N to tap element N, N text to type into it, back to go back.");
+                    Console.WriteLine(Help);
                 Show(navigation.CurrentPage);
             }
         }
