@@ -46,7 +46,6 @@ namespace TheBigTemple_
 				loading.IsVisible = false;
 			};
 			btn.Clicked += delegate {//Navigation in app
-				OnClickedLinks ();
 				// A new BigTempleLinks runs InitializeComponent again, showing the resource tiles
 				// instead of the browser.
 				Navigation.PushAsync(new BigTempleLinks());

@@ -56,8 +56,9 @@ namespace TheBigTemple_
         {
             var approximateLocations = await geoCoder.GetPositionsForAddressAsync("Big Temple, Membalam Road, Balaganapathy Nagar, Thanjavur, Tamil Nadu, India");
 
-            // If the address has no match, this is a default Position, and the map still moves
-            // there.
+            // If the address has no match, the map stays where it is and gets no pin.
+            if (!approximateLocations.Any())
+                return;
             Position approximateLocation = approximateLocations.FirstOrDefault();
 
             var zoomLevel = SliderZoom.Value;
