@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace TheBigTemple_
 {
-	[Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class History : ContentPage
 	{
 		public History ()
