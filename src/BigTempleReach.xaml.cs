@@ -11,13 +11,13 @@ namespace TheBigTemple_
 		{
 			InitializeComponent ();
 		}
-		private void Button_Clicked(object sender, System.EventArgs e)
+		private void Button_Clicked(object sender, EventArgs e)
 		{
       // Replacing "&" stops the name from splitting the query of the map URLs.
       var addressName = "Big Temple".Replace("&", "and");
 			var latitude = "10.782783";
 			var longitude = "79.131846";
-      var address = System.Uri.EscapeUriString("Big Temple, Membalam Road, Balaganapathy Nagar, Thanjavur, Tamil Nadu, India");
+      var address = Uri.EscapeUriString("Big Temple, Membalam Road, Balaganapathy Nagar, Thanjavur, Tamil Nadu, India");
 			var coords   = string.Format("{0},{1}", latitude, longitude);
 
 			var url      = "";
@@ -34,7 +34,7 @@ namespace TheBigTemple_
 				url        = $"bingmaps:?cp={coords}&q={addressName}";
 
 			// The OS opens whichever maps app handles this URL scheme.
-			Device.OpenUri(new System.Uri(url));
+			Device.OpenUri(new Uri(url));
 		}
 	}
 }
