@@ -69,7 +69,7 @@ namespace TheBigTemple_
             MyMap.MoveToRegion(new MapSpan(approximateLocation, latlongdegrees, latlongdegrees));
 
             // Add Pin to Map
-            this.MyMap.Pins.Add(new Pin
+            MyMap.Pins.Add(new Pin
             {
                 Position = approximateLocation,
                 Label = "Big Temple",
