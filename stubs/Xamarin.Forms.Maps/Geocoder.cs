@@ -1,5 +1,6 @@
 // Stands in for the Xamarin.Forms.Maps package and its map and geocoding services: looks places up
-// in a small gazetteer, places.txt, with one place a line as latitude;longitude;address.
+// in a small gazetteer, places.txt, with one place a line as latitude;longitude;address. Each
+// lookup runs once and hands back its finished list, as a geocoding service answers.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,8 +21,9 @@ namespace Xamarin.Forms.Maps
         {
             var positions = Places
                 .Where(place => place.Value.IndexOf(address, StringComparison.OrdinalIgnoreCase) >= 0)
-                .Select(place => place.Key);
-            return Task.FromResult(positions);
+                .Select(place => place.Key)
+                .ToList();
+            return Task.FromResult<IEnumerable<Position>>(positions);
         }
 
         public Task<IEnumerable<string>> GetAddressesForPositionAsync(Position position)
@@ -30,8 +32,9 @@ namespace Xamarin.Forms.Maps
                 .Select(place => new { Address = place.Value, Km = DistanceKm(position, place.Key) })
                 .Where(place => place.Km <= NearbyKm)
                 .OrderBy(place => place.Km)
-                .Select(place => place.Address);
-            return Task.FromResult(addresses);
+                .Select(place => place.Address)
+                .ToList();
+            return Task.FromResult<IEnumerable<string>>(addresses);
         }
 
         // Great-circle distance by the haversine formula.
